@@ -13,6 +13,13 @@ public sealed partial class Plugin : StratumPlugin
     /// the two loader hooks below.
     /// </summary>
     public override void OnSetup(IStageContext<Empty> ctx) { }
+    public override IEnumerator OnRuntime(IStageContext<IEnumerator> ctx)
+    {
+        var pipeline = new AssetPipeline<IEnumerator>();
+        OnOtherLoaderQueueStartNormal(pipeline);
+        OnOtherLoaderQueueStartLate(pipeline);
+        return pipeline.GetEnumerator();
+    }
 #pragma warning disable CS1591
     internal void OnOtherLoaderQueueStartNormal(AssetPipeline<IEnumerator> pipeline)
 #pragma warning restore CS1591
