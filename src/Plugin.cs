@@ -25,12 +25,10 @@ public sealed partial class Plugin : StratumPlugin
 #pragma warning restore CS1591
         => pipeline
             .AddAsset("h3vr.otherloader", "item_data", "assetbundle_pccg_shotguns");
-#pragma warning disable CS1591
     /// <summary>
     /// Queued as a second stage, separate from the normal-stage item data pack.
     /// </summary>
     internal void OnOtherLoaderQueueStartLate(AssetPipeline<IEnumerator> pipeline)
-#pragma warning restore CS1591
         => pipeline
             .AddAsset("h3vr.otherloader", "item_first_late", "late_assetbundle_pccg_shotguns");
 }
